@@ -1,0 +1,18 @@
+/*
+ * Immutable pair of an origin node handle and a target port handle, both fixed at construction.
+ */
+using System.Runtime.CompilerServices;
+using Google.Protobuf;
+
+public readonly struct EndpointPair
+{
+	public readonly NodeHandle Origin;
+
+	public readonly PortHandle Target;
+
+	public EndpointPair(NodeHandle origin, PortHandle target)
+	{
+		Origin = origin;
+		Target = target;
+	}
+}

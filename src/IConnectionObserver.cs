@@ -1,0 +1,9 @@
+/// <summary>
+/// Callbacks raised when the connection status or the inferred type changes.
+/// </summary>
+public interface IConnectionObserver
+{
+	void OnIsConnectedChanged();
+
+	void OnInferredTypeChanged();
+}

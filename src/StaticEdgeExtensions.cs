@@ -1,0 +1,12 @@
+/*
+ * Adds a ToStaticEdge extension on EdgeSource that yields a StaticEdge value.
+ */
+using Circuits.Static.Api;
+
+public static class StaticEdgeExtensions
+{
+	public static StaticEdge ToStaticEdge(this EdgeSource source)
+	{
+		return default(StaticEdge);
+	}
+}
