@@ -27,7 +27,7 @@ public interface IHostContext : INodeBase
     /// NodeTable is a delegate returning the table, whereas IWorkflowContext.Variables exposes its
     /// dictionary directly.
     /// </summary>
-    Func<Dictionary<string, ICircuitNodeDescriptor>> NodeTable { get; }
+    Func<Dictionary<string, INodeDescriptor>> NodeTable { get; }
     Func<int> Depth { get; }
     Action<int> ReportProgress { get; }
     string Title { get; }
@@ -60,7 +60,7 @@ public interface IExecutionContext : INodeBase
 }
 public interface IWorkflowContext : INodeBase
 {
-    Dictionary<string, ICircuitNodeDescriptor> Variables { get; }
+    Dictionary<string, INodeDescriptor> Variables { get; }
     Func<int> Depth { get; }
     Action<int> ReportProgress { get; }
     string Title { get; }

@@ -1,0 +1,6 @@
+/*
+ * Immutable event data of a ValueChangeHandler.
+ */
+public readonly struct ChangeArgs
+{
+}

@@ -1,0 +1,6 @@
+/*
+ * Immutable value of one entry of an IDropdownMenu.
+ */
+public readonly struct EntryValue
+{
+}

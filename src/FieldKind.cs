@@ -1,0 +1,6 @@
+/*
+ * Kind of field that an IFieldOptions describes.
+ */
+public enum FieldKind
+{
+}

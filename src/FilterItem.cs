@@ -1,0 +1,6 @@
+/*
+ * Immutable filter of a query, a session or an edge resolution.
+ */
+public readonly struct FilterItem
+{
+}

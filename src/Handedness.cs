@@ -1,0 +1,6 @@
+/*
+ * Level of an ILogSink.
+ */
+public enum Handedness
+{
+}

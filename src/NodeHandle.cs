@@ -1,0 +1,6 @@
+/*
+ * Immutable handle of a node, the origin of an EndpointPair.
+ */
+public readonly struct NodeHandle
+{
+}

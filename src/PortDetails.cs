@@ -1,0 +1,6 @@
+/*
+ * Immutable details of a node's ports, as IGraphService.GetPortDetails returns them.
+ */
+public readonly struct PortDetails
+{
+}

@@ -1,0 +1,6 @@
+/*
+ * Immutable handle of a port, the target of an EndpointPair.
+ */
+public readonly struct PortHandle
+{
+}

@@ -1,0 +1,6 @@
+/*
+ * Immutable payload of a PortTraversedHandler, raised when a port is crossed.
+ */
+public readonly struct PortTraversal
+{
+}

@@ -1,0 +1,6 @@
+/*
+ * Immutable point in time that bounds a QueryRequest's range.
+ */
+public readonly struct TimeStamp
+{
+}
