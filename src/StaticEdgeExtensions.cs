@@ -7,6 +7,6 @@ public static class StaticEdgeExtensions
 {
 	public static StaticEdge ToStaticEdge(this EdgeSource source)
 	{
-		return default(StaticEdge);
+		return new StaticEdge(source.SrcNodeId, source.SrcPortGroupId, source.SrcPortId, source.DstNodeId, source.DstPortGroupId, source.DstPortId);
 	}
 }

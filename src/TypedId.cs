@@ -1,6 +1,6 @@
 /*
  * Immutable id whose type argument says what it identifies. It holds one Guid, set by its
- * constructor, and compares and hashes by it.
+ * constructor, and compares, hashes and prints by it.
  */
 using System;
 
@@ -26,5 +26,10 @@ public readonly struct TypedId<T> : IEquatable<TypedId<T>>
 	public override int GetHashCode()
 	{
 		return Value.GetHashCode();
+	}
+
+	public override string ToString()
+	{
+		return Value.ToString();
 	}
 }

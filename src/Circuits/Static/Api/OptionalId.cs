@@ -1,6 +1,7 @@
 /*
  * Immutable id that may be absent: default(OptionalId<T>) holds none, and the constructor makes
- * one that holds the given TypedId. It compares and hashes by HasValue and the id.
+ * one that holds the given TypedId. It compares and hashes by HasValue and the id, and prints as
+ * the id, or as - when absent.
  */
 using System;
 
@@ -31,6 +32,11 @@ namespace Circuits.Static.Api
 		public override int GetHashCode()
 		{
 			return HashCode.Combine(HasValue, Id);
+		}
+
+		public override string ToString()
+		{
+			return HasValue ? Id.ToString() : "-";
 		}
 	}
 }

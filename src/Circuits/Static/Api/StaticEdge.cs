@@ -76,7 +76,7 @@ namespace Circuits.Static.Api
 
 		public override string ToString()
 		{
-			return null;
+			return $"{SrcNodeId}/{SrcPortGroupId}/{SrcPortId} -> {DstNodeId}/{DstPortGroupId}/{DstPortId}";
 		}
 	}
 }
