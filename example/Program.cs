@@ -27,18 +27,11 @@ public static class Program
 			DstPortGroupId = first.DstPortGroupId,
 			DstPortId = first.DstPortId
 		};
-		EdgeSource noPort = new EdgeSource
-		{
-			SrcNodeId = first.SrcNodeId,
-			SrcPortGroupId = first.SrcPortGroupId,
-			SrcPortId = first.SrcPortId,
-			DstNodeId = first.DstNodeId,
-			DstPortGroupId = first.DstPortGroupId
-		};
 
 		StaticEdge a = first.ToStaticEdge();
 		StaticEdge b = copy.ToStaticEdge();
-		StaticEdge c = noPort.ToStaticEdge();
+		copy.DstPortId = default(OptionalId<PortIdTag>);
+		StaticEdge c = copy.ToStaticEdge();
 		Console.WriteLine($"a: {a}");
 		Console.WriteLine($"b: {b}");
 		Console.WriteLine($"c: {c}");
