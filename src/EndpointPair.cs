@@ -1,8 +1,6 @@
 /*
  * Immutable pair of an origin node handle and a target port handle, both fixed at construction.
  */
-using System.Runtime.CompilerServices;
-using Google.Protobuf;
 
 public readonly struct EndpointPair
 {

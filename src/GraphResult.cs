@@ -2,7 +2,6 @@
  * Immutable result that pairs endpoints with a wrapped payload, and IGraphService session calls
  * return it.
  */
-using Circuits.Static.Api;
 
 public readonly struct GraphResult
 {

@@ -6,7 +6,6 @@
  */
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using Google.Protobuf;
 
 public interface IGraphService

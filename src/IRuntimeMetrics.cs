@@ -3,7 +3,6 @@
  * visibility, opacity and scale values, and execute, cancel and retry predicates.
  */
 using System;
-using Circuits.Static.Api;
 
 public interface IRuntimeMetrics : INodeBase
 {

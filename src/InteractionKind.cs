@@ -1,7 +1,6 @@
 /*
  * Immutable value holding a single typed node id, set at construction.
  */
-using System.Runtime.CompilerServices;
 
 public readonly struct InteractionKind
 {

@@ -1,7 +1,6 @@
 /*
  * Immutable event data holding an active flag and a ValueSource mode.
  */
-using Circuits.Static.Api;
 
 public readonly struct NodeEventArgs
 {

@@ -1,7 +1,6 @@
 /*
  * Immutable key wrapping one NodeIdentity, used as a query scope.
  */
-using System.Runtime.CompilerServices;
 using Circuits.Static.Api;
 
 public readonly struct NodeKey

@@ -4,7 +4,6 @@
  * hash alike.
  */
 using System;
-using System.Runtime.CompilerServices;
 
 namespace Circuits.Static.Api
 {
